@@ -9,8 +9,9 @@ using Xunit;
 namespace TicTacToe.Tests
 {
     /// <summary>
-    /// Drives Form1 through its own controls. A timer closes each message box the game opens and
-    /// keeps the text it showed.
+    /// Drives Form1 through its own controls; a square is clicked through OnClick, as the mouse
+    /// does. Under Mono a message box is a Form that keeps its text in its own fields: a timer
+    /// reads that text and closes each box the game opens.
     /// </summary>
     public class GameTests : IDisposable
     {
