@@ -125,6 +125,8 @@ namespace TicTacToe
                     panelChosen.DrawLine(marker, 0, height, width, 0);
                     //Draws the second diagonal line.
                     panelChosen.DrawLine(marker, 0, 0, width, height);
+                    panelChosen.Dispose();
+                    marker.Dispose();
                     //set the panel[0,0] to true
                     xPanels[0, 0] = true;
                     //calls the checkForWin method
@@ -178,6 +180,8 @@ namespace TicTacToe
                     Pen marker = new Pen(Color.Red, 2);
                     //drawing a circle in the panel.
                     panelChosen.DrawEllipse(marker, 2, 2, width, height);
+                    panelChosen.Dispose();
+                    marker.Dispose();
                     //set the panel[0,0] to true
                     oPanels[0, 0] = true;
                     //calls the checkForWin method
@@ -242,6 +246,8 @@ namespace TicTacToe
                     panelChosen.DrawLine(marker, 0, height, width, 0);
                     //Draws the second diagonal line.
                     panelChosen.DrawLine(marker, 0, 0, width, height);
+                    panelChosen.Dispose();
+                    marker.Dispose();
                     //set the panel[0,1] to true
                     xPanels[0, 1] = true;
                     //calls the checkForWin method
@@ -282,6 +288,8 @@ namespace TicTacToe
                     Pen marker = new Pen(Color.Red, 2);
                     //drawing a circle in the panel.
                     panelChosen.DrawEllipse(marker, 2, 2, width, height);
+                    panelChosen.Dispose();
+                    marker.Dispose();
                     //set the panel[0,1] to true
                     oPanels[0, 1] = true;
                     //calls the checkForWin method
@@ -337,6 +345,8 @@ namespace TicTacToe
                     panelChosen.DrawLine(marker, 0, height, width, 0);//left to right
                     //Draws the second diagonal line.
                     panelChosen.DrawLine(marker, 0, 0, width, height);
+                    panelChosen.Dispose();
+                    marker.Dispose();
                     //set the panel[0,2] to true
                     xPanels[0, 2] = true;
                     //calls the checkForWin method
@@ -380,6 +390,8 @@ namespace TicTacToe
                     Pen marker = new Pen(Color.Red, 2);
                     //drawing a circle in the panel.
                     panelChosen.DrawEllipse(marker, 2, 2, width, height);
+                    panelChosen.Dispose();
+                    marker.Dispose();
                     //set the panel[0,2] to true
                     oPanels[0, 2] = true;
                     //calls the checkForWin method
@@ -437,6 +449,8 @@ namespace TicTacToe
                     panelChosen.DrawLine(marker, 0, height, width, 0);//left to right
                     //Draws the second diagonal line.
                     panelChosen.DrawLine(marker, 0, 0, width, height);
+                    panelChosen.Dispose();
+                    marker.Dispose();
                     //set the panel[1,0] to true
                     xPanels[1, 0] = true;
                     //calls the checkForWin method
@@ -476,6 +490,8 @@ namespace TicTacToe
                     Pen marker = new Pen(Color.Red, 2);
                     //drawing a circle in the panel.
                     panelChosen.DrawEllipse(marker, 2, 2, width, height);
+                    panelChosen.Dispose();
+                    marker.Dispose();
                     //set the panel[1,0] to true
                     oPanels[1, 0] = true;
                     //calls the checkForWin method
@@ -642,6 +658,8 @@ namespace TicTacToe
                     panelChosen.DrawLine(marker, 0, height, width, 0);//left to right
                     //Draws the second diagonal line.
                     panelChosen.DrawLine(marker, 0, 0, width, height);
+                    panelChosen.Dispose();
+                    marker.Dispose();
                     //set the panel[1,1] to true
                     xPanels[1, 1] = true;
                     //calls the checkForWin method
@@ -689,6 +707,8 @@ namespace TicTacToe
                     Pen marker = new Pen(Color.Red, 2);
                     //drawing a circle in the panel.
                     panelChosen.DrawEllipse(marker, 2, 2, width, height);
+                    panelChosen.Dispose();
+                    marker.Dispose();
                     //set the panel[1,1] to true
                     oPanels[1, 1] = true;
                     //calls the checkForWin method
@@ -750,6 +770,8 @@ namespace TicTacToe
                     panelChosen.DrawLine(marker, 0, height, width, 0);//left to right
                     //Draws the second diagonal line.
                     panelChosen.DrawLine(marker, 0, 0, width, height);
+                    panelChosen.Dispose();
+                    marker.Dispose();
                     //set the panel[2,0] to true
                     xPanels[2, 0] = true;
                     //calls the checkForWin method
@@ -793,6 +815,8 @@ namespace TicTacToe
                     Pen marker = new Pen(Color.Red, 2);
                     //drawing a circle in the panel.
                     panelChosen.DrawEllipse(marker, 2, 2, width, height);
+                    panelChosen.Dispose();
+                    marker.Dispose();
                     //set the panel[2,0] to true
                     oPanels[2, 0] = true;
                     //calls the checkForWin method
@@ -850,6 +874,8 @@ namespace TicTacToe
                     panelChosen.DrawLine(marker, 0, height, width, 0);//left to right
                     //Draws the second diagonal line.
                     panelChosen.DrawLine(marker, 0, 0, width, height);
+                    panelChosen.Dispose();
+                    marker.Dispose();
                     //set the panel[1,2] to true
                     xPanels[1, 2] = true;
                     //calls the checkForWin method
@@ -889,6 +915,8 @@ namespace TicTacToe
                     Pen marker = new Pen(Color.Red, 2);
                     //drawing a circle in the panel.
                     panelChosen.DrawEllipse(marker, 2, 2, width, height);
+                    panelChosen.Dispose();
+                    marker.Dispose();
                     //set the panel[1,2] to true
                     oPanels[1, 2] = true;
                     //calls the checkForWin method
@@ -942,6 +970,8 @@ namespace TicTacToe
                     panelChosen.DrawLine(marker, 0, height, width, 0);//left to right
                     //Draws the second diagonal line.
                     panelChosen.DrawLine(marker, 0, 0, width, height);
+                    panelChosen.Dispose();
+                    marker.Dispose();
                     //set the panel[2,1] to true
                     xPanels[2, 1] = true;
                     //calls the checkForWin method
@@ -981,6 +1011,8 @@ namespace TicTacToe
                     Pen marker = new Pen(Color.Red, 2);
                     //drawing a circle in the panel.
                     panelChosen.DrawEllipse(marker, 2, 2, width, height);
+                    panelChosen.Dispose();
+                    marker.Dispose();
                     //set the panel[2,1] to true
                     oPanels[2, 1] = true;
                     //calls the checkForWin method
@@ -1034,6 +1066,8 @@ namespace TicTacToe
                     panelChosen.DrawLine(marker, 0, height, width, 0);//left to right
                     //Draws the second diagonal line.
                     panelChosen.DrawLine(marker, 0, 0, width, height);
+                    panelChosen.Dispose();
+                    marker.Dispose();
                     //set the panel[2,2] to true
                     xPanels[2, 2] = true;
                     //calls the checkForWin method
@@ -1078,6 +1112,8 @@ namespace TicTacToe
                     Pen marker = new Pen(Color.Red, 2);
                     //drawing a circle in the panel.
                     panelChosen.DrawEllipse(marker, 2, 2, width, height);
+                    panelChosen.Dispose();
+                    marker.Dispose();
                     //set the panel[2,2] to true
                     oPanels[2, 2] = true;
                     //calls the checkForWin method
@@ -1332,10 +1368,13 @@ namespace TicTacToe
         {
             Graphics p6 = panel6.CreateGraphics();
             p6.DrawLine(drawLine, width, 0, 0, height1);
+            p6.Dispose();
             Graphics p7 = panel7.CreateGraphics();
             p7.DrawLine(drawLine, width, 0, 0, height1);
+            p7.Dispose();
             Graphics p5 = panel5.CreateGraphics();
             p5.DrawLine(drawLine, width, 0, 0, height1);
+            p5.Dispose();
         }
         /// <summary>
         /// The bottom row, panel5, panel4 and panel3, at y = 75 across the full width.
@@ -1344,10 +1383,13 @@ namespace TicTacToe
         {
             Graphics p5 = panel5.CreateGraphics();
             p5.DrawLine(drawLine, 0, height, width, height);
+            p5.Dispose();
             Graphics p4 = panel4.CreateGraphics();
             p4.DrawLine(drawLine, 0, height, width, height);
+            p4.Dispose();
             Graphics p3 = panel3.CreateGraphics();
             p3.DrawLine(drawLine, 0, height, width, height);
+            p3.Dispose();
         }
 
         /// <summary>
@@ -1357,10 +1399,13 @@ namespace TicTacToe
         {
             Graphics p8 = panel8.CreateGraphics();
             p8.DrawLine(drawLine, 0, height, width, height);
+            p8.Dispose();
             Graphics p7 = panel7.CreateGraphics();
             p7.DrawLine(drawLine, 0, height, width, height);
+            p7.Dispose();
             Graphics p2 = panel2.CreateGraphics();
             p2.DrawLine(drawLine, 0, height, width, height);
+            p2.Dispose();
         }
 
         /// <summary>
@@ -1370,10 +1415,13 @@ namespace TicTacToe
         {
             Graphics p9 = panel9.CreateGraphics();
             p9.DrawLine(drawLine, width1, 0, width1, height1);
+            p9.Dispose();
             Graphics p7 = panel7.CreateGraphics();
             p7.DrawLine(drawLine, width1, 0, width1, height1);
+            p7.Dispose();
             Graphics p4 = panel4.CreateGraphics();
             p4.DrawLine(drawLine, width1, 0, width1, height1);
+            p4.Dispose();
         }
 
         /// <summary>
@@ -1383,10 +1431,13 @@ namespace TicTacToe
         {
             Graphics p6 = panel6.CreateGraphics();
             p6.DrawLine(drawLine, width1, 0, width1, height1);
+            p6.Dispose();
             Graphics p2 = panel2.CreateGraphics();
             p2.DrawLine(drawLine, width1, 0, width1, height1);
+            p2.Dispose();
             Graphics p3 = panel3.CreateGraphics();
             p3.DrawLine(drawLine, width1, 0, width1, height1);
+            p3.Dispose();
         }
 
         /// <summary>
@@ -1396,10 +1447,13 @@ namespace TicTacToe
         {
             Graphics p1 = panel1.CreateGraphics();
             p1.DrawLine(drawLine, 0, 0, width, height1);
+            p1.Dispose();
             Graphics p7 = panel7.CreateGraphics();
             p7.DrawLine(drawLine, 0, 0, width, height1);
+            p7.Dispose();
             Graphics p3 = panel3.CreateGraphics();
             p3.DrawLine(drawLine, 0, 0, width, height1);
+            p3.Dispose();
         }
 
         /// <summary>
@@ -1409,10 +1463,13 @@ namespace TicTacToe
         {
             Graphics p1 = panel1.CreateGraphics();
             p1.DrawLine(drawLine, width1, 0, width1, height1);
+            p1.Dispose();
             Graphics p8 = panel8.CreateGraphics();
             p8.DrawLine(drawLine, width1, 0, width1, height1);
+            p8.Dispose();
             Graphics p5 = panel5.CreateGraphics();
             p5.DrawLine(drawLine, width1, 0, width1, height1);
+            p5.Dispose();
         }
 
         /// <summary>
@@ -1422,10 +1479,13 @@ namespace TicTacToe
         {
             Graphics p1 = panel1.CreateGraphics();
             p1.DrawLine(drawLine, 0, height, width, height);
+            p1.Dispose();
             Graphics p9 = panel9.CreateGraphics();
             p9.DrawLine(drawLine, 0, height, width, height);
+            p9.Dispose();
             Graphics p6 = panel6.CreateGraphics();
             p6.DrawLine(drawLine, 0, height, width, height);
+            p6.Dispose();
         }
 
         private void btnExit_Click(object sender, EventArgs e)
