@@ -46,7 +46,7 @@ namespace TicTacToe
         /// Set at the start of checkForWin and read only by the winning-line helpers. They stay 0
         /// until the first move has been checked.
         /// </summary>
-        private static int width, height, width1, height1;
+        private static int width, halfHeight, halfWidth, height;
 
         public Form1()
         {
@@ -1152,12 +1152,12 @@ namespace TicTacToe
         {
             //getting the panels' height and width
             width = panel1.Width;
-            // The squares are 150 by 150, which gives width = 150, height = 75, width1 = 75 and
-            // height1 = 150. panel1's size is used for all nine squares, which share one size in
-            // the designer.
-            height = panel1.Height / 2;
-            width1 = panel1.Width / 2;
-            height1 = panel1.Height;
+            // The squares are 150 by 150, which gives width = 150, halfHeight = 75, halfWidth = 75
+            // and height = 150. panel1's size is used for all nine squares, which share one size
+            // in the designer.
+            halfHeight = panel1.Height / 2;
+            halfWidth = panel1.Width / 2;
+            height = panel1.Height;
             // A call while neither flag is set scores nothing, but it still runs the end-of-match
             // test below.
             if (player1Turn && !player2Turn)
@@ -1367,13 +1367,13 @@ namespace TicTacToe
         private void diagonalTopToBottomLeft()
         {
             Graphics p6 = panel6.CreateGraphics();
-            p6.DrawLine(drawLine, width, 0, 0, height1);
+            p6.DrawLine(drawLine, width, 0, 0, height);
             p6.Dispose();
             Graphics p7 = panel7.CreateGraphics();
-            p7.DrawLine(drawLine, width, 0, 0, height1);
+            p7.DrawLine(drawLine, width, 0, 0, height);
             p7.Dispose();
             Graphics p5 = panel5.CreateGraphics();
-            p5.DrawLine(drawLine, width, 0, 0, height1);
+            p5.DrawLine(drawLine, width, 0, 0, height);
             p5.Dispose();
         }
         /// <summary>
@@ -1382,13 +1382,13 @@ namespace TicTacToe
         private void bottomHorizontal()
         {
             Graphics p5 = panel5.CreateGraphics();
-            p5.DrawLine(drawLine, 0, height, width, height);
+            p5.DrawLine(drawLine, 0, halfHeight, width, halfHeight);
             p5.Dispose();
             Graphics p4 = panel4.CreateGraphics();
-            p4.DrawLine(drawLine, 0, height, width, height);
+            p4.DrawLine(drawLine, 0, halfHeight, width, halfHeight);
             p4.Dispose();
             Graphics p3 = panel3.CreateGraphics();
-            p3.DrawLine(drawLine, 0, height, width, height);
+            p3.DrawLine(drawLine, 0, halfHeight, width, halfHeight);
             p3.Dispose();
         }
 
@@ -1398,13 +1398,13 @@ namespace TicTacToe
         private void middleHorizontal()
         {
             Graphics p8 = panel8.CreateGraphics();
-            p8.DrawLine(drawLine, 0, height, width, height);
+            p8.DrawLine(drawLine, 0, halfHeight, width, halfHeight);
             p8.Dispose();
             Graphics p7 = panel7.CreateGraphics();
-            p7.DrawLine(drawLine, 0, height, width, height);
+            p7.DrawLine(drawLine, 0, halfHeight, width, halfHeight);
             p7.Dispose();
             Graphics p2 = panel2.CreateGraphics();
-            p2.DrawLine(drawLine, 0, height, width, height);
+            p2.DrawLine(drawLine, 0, halfHeight, width, halfHeight);
             p2.Dispose();
         }
 
@@ -1414,13 +1414,13 @@ namespace TicTacToe
         private void middleCollumn()
         {
             Graphics p9 = panel9.CreateGraphics();
-            p9.DrawLine(drawLine, width1, 0, width1, height1);
+            p9.DrawLine(drawLine, halfWidth, 0, halfWidth, height);
             p9.Dispose();
             Graphics p7 = panel7.CreateGraphics();
-            p7.DrawLine(drawLine, width1, 0, width1, height1);
+            p7.DrawLine(drawLine, halfWidth, 0, halfWidth, height);
             p7.Dispose();
             Graphics p4 = panel4.CreateGraphics();
-            p4.DrawLine(drawLine, width1, 0, width1, height1);
+            p4.DrawLine(drawLine, halfWidth, 0, halfWidth, height);
             p4.Dispose();
         }
 
@@ -1430,13 +1430,13 @@ namespace TicTacToe
         private void rightCollumn()
         {
             Graphics p6 = panel6.CreateGraphics();
-            p6.DrawLine(drawLine, width1, 0, width1, height1);
+            p6.DrawLine(drawLine, halfWidth, 0, halfWidth, height);
             p6.Dispose();
             Graphics p2 = panel2.CreateGraphics();
-            p2.DrawLine(drawLine, width1, 0, width1, height1);
+            p2.DrawLine(drawLine, halfWidth, 0, halfWidth, height);
             p2.Dispose();
             Graphics p3 = panel3.CreateGraphics();
-            p3.DrawLine(drawLine, width1, 0, width1, height1);
+            p3.DrawLine(drawLine, halfWidth, 0, halfWidth, height);
             p3.Dispose();
         }
 
@@ -1446,13 +1446,13 @@ namespace TicTacToe
         private void topLeftToBottomRight()
         {
             Graphics p1 = panel1.CreateGraphics();
-            p1.DrawLine(drawLine, 0, 0, width, height1);
+            p1.DrawLine(drawLine, 0, 0, width, height);
             p1.Dispose();
             Graphics p7 = panel7.CreateGraphics();
-            p7.DrawLine(drawLine, 0, 0, width, height1);
+            p7.DrawLine(drawLine, 0, 0, width, height);
             p7.Dispose();
             Graphics p3 = panel3.CreateGraphics();
-            p3.DrawLine(drawLine, 0, 0, width, height1);
+            p3.DrawLine(drawLine, 0, 0, width, height);
             p3.Dispose();
         }
 
@@ -1462,13 +1462,13 @@ namespace TicTacToe
         private void leftCollumn()
         {
             Graphics p1 = panel1.CreateGraphics();
-            p1.DrawLine(drawLine, width1, 0, width1, height1);
+            p1.DrawLine(drawLine, halfWidth, 0, halfWidth, height);
             p1.Dispose();
             Graphics p8 = panel8.CreateGraphics();
-            p8.DrawLine(drawLine, width1, 0, width1, height1);
+            p8.DrawLine(drawLine, halfWidth, 0, halfWidth, height);
             p8.Dispose();
             Graphics p5 = panel5.CreateGraphics();
-            p5.DrawLine(drawLine, width1, 0, width1, height1);
+            p5.DrawLine(drawLine, halfWidth, 0, halfWidth, height);
             p5.Dispose();
         }
 
@@ -1478,13 +1478,13 @@ namespace TicTacToe
         private void topHorizontal()
         {
             Graphics p1 = panel1.CreateGraphics();
-            p1.DrawLine(drawLine, 0, height, width, height);
+            p1.DrawLine(drawLine, 0, halfHeight, width, halfHeight);
             p1.Dispose();
             Graphics p9 = panel9.CreateGraphics();
-            p9.DrawLine(drawLine, 0, height, width, height);
+            p9.DrawLine(drawLine, 0, halfHeight, width, halfHeight);
             p9.Dispose();
             Graphics p6 = panel6.CreateGraphics();
-            p6.DrawLine(drawLine, 0, height, width, height);
+            p6.DrawLine(drawLine, 0, halfHeight, width, halfHeight);
             p6.Dispose();
         }
 
