@@ -8,7 +8,7 @@ namespace TicTacToe
     {
         /// <summary>
         /// These flags are static, so every Form1 shares them. player1Turn set means the next click
-        /// draws a cross for playerQuery[0]; player2Turn set means a circle for playerQuery[1].
+        /// draws a cross for playerNames[0]; player2Turn set means a circle for playerNames[1].
         /// Every assignment sets them as a pair, so exactly one of them is always true.
         /// playerChange is read only by resetPanels, and only when the win tally is level.
         /// </summary>
@@ -23,7 +23,7 @@ namespace TicTacToe
         /// 2: circles, blue turn box, lstPlayer2 and lblName2Wins. Both slots stay null until the
         /// names button is pressed.
         /// </summary>
-        private string[] playerQuery = new string[2];
+        private string[] playerNames = new string[2];
         /// <summary>
         /// One entry per square, so a square that is already taken ignores further clicks. Each
         /// index is the number in the move log minus one: panel1=0, panel9=1, panel6=2, panel8=3,
@@ -62,16 +62,16 @@ namespace TicTacToe
             // Next(2) gives 0 or 1. With 0, the first box's name becomes player 1 and the second
             // box's name player 2; with 1, it is the other way round.
             int chancer = chance.Next(2);
-            //will set playerQuery to the first element of names
+            //will set playerNames to the first element of names
             if (chancer == 0)
             {
-                playerQuery[0] = names[0];
+                playerNames[0] = names[0];
                 MessageBox.Show("Player1 is " + names[0]);
             }
-            //will set playerQuery to the second name of names.
+            //will set playerNames to the second name of names.
             else if (chancer != 0)
             {
-                playerQuery[0] = names[1];
+                playerNames[0] = names[1];
                 MessageBox.Show("Player1 is " + names[1]);
             }
             
@@ -80,17 +80,17 @@ namespace TicTacToe
             {
                 // This test and the first one split 0 and 1 the same way, so each name lands in
                 // exactly one slot.
-                playerQuery[1] = names[0];
+                playerNames[1] = names[0];
                 MessageBox.Show("Player2 is " + names[0]);
             }
             //else the second name becomes player 2.
             else
             {
-                playerQuery[1] = names[1];
+                playerNames[1] = names[1];
                 MessageBox.Show("Player2 is " + names[1]);
             }
-            //setting the text of lblName to the value of playerQuery at position 0.
-            lblName.Text = playerQuery[0];
+            //setting the text of lblName to the value of playerNames at position 0.
+            lblName.Text = playerNames[0];
             //Setting the color of the txtTurn box to red.
             txtTurn.BackColor = Color.Red;
         }
@@ -109,8 +109,8 @@ namespace TicTacToe
                 {
                     //Writing updates to a ListBox.
                     lstPlayer1.Items.Add("Panel 1 was set with an X");
-                    //Writes the text of playerQuery 1 to the lblName
-                    lblName.Text = playerQuery[1];
+                    //Writes the text of playerNames 1 to the lblName
+                    lblName.Text = playerNames[1];
                     //Setting the txtTurn box to blue
                     txtTurn.BackColor = Color.Blue;
                     //Create a graphics with the current panel
@@ -166,8 +166,8 @@ namespace TicTacToe
                 {
                     //Writing updates to a ListBox.
                     lstPlayer2.Items.Add("Panel 1 set with an Circle.");
-                    //Writes the text of playerQuery 0 to the lblName
-                    lblName.Text = playerQuery[0];
+                    //Writes the text of playerNames 0 to the lblName
+                    lblName.Text = playerNames[0];
                     //Setting the txtTurn box to red
                     txtTurn.BackColor = Color.Red;
                     //Create a graphics with the current panel
@@ -230,8 +230,8 @@ namespace TicTacToe
                 {
                     //Writing updates to a ListBox.
                     lstPlayer1.Items.Add("Panel 2 was set with an X");
-                    //Writes the text of playerQuery 1 to the lblName
-                    lblName.Text = playerQuery[1];
+                    //Writes the text of playerNames 1 to the lblName
+                    lblName.Text = playerNames[1];
                     //Setting the txtTurn box to blue
                     txtTurn.BackColor = Color.Blue;
                     //Create a graphics with the current panel
@@ -274,8 +274,8 @@ namespace TicTacToe
                 {
                     //Writing updates to a ListBox.
                     lstPlayer2.Items.Add("Panel 2 set with an Circle.");
-                    //Writes the text of playerQuery 0 to the lblName
-                    lblName.Text = playerQuery[0];
+                    //Writes the text of playerNames 0 to the lblName
+                    lblName.Text = playerNames[0];
                     //Setting the txtTurn box to red
                     txtTurn.BackColor = Color.Red;
                     //Create a graphics with the current panel
@@ -329,8 +329,8 @@ namespace TicTacToe
                 {
                     //Writing updates to a ListBox.
                     lstPlayer1.Items.Add("Panel 3 was set with an X");
-                    //Writes the text of playerQuery 1 to the lblName
-                    lblName.Text = playerQuery[1];
+                    //Writes the text of playerNames 1 to the lblName
+                    lblName.Text = playerNames[1];
                     //Setting the txtTurn box to blue
                     txtTurn.BackColor = Color.Blue;
                     //Create a graphics with the current panel
@@ -376,8 +376,8 @@ namespace TicTacToe
                 {
                     //Writing updates to a ListBox.
                     lstPlayer2.Items.Add("Panel 3 set with an Circle.");
-                    //Writes the text of playerQuery 0 to the lblName
-                    lblName.Text = playerQuery[0];
+                    //Writes the text of playerNames 0 to the lblName
+                    lblName.Text = playerNames[0];
                     //Setting the txtTurn box to red
                     txtTurn.BackColor = Color.Red;
                     //Create a graphics with the current panel
@@ -433,8 +433,8 @@ namespace TicTacToe
                 {
                     //Writing updates to a ListBox.
                     lstPlayer1.Items.Add("Panel 4 was set with an X");
-                    //Writes the text of playerQuery 1 to the lblName
-                    lblName.Text = playerQuery[1];
+                    //Writes the text of playerNames 1 to the lblName
+                    lblName.Text = playerNames[1];
                     //Setting the txtTurn box to blue
                     txtTurn.BackColor = Color.Blue;
                     //Create a graphics with the current panel
@@ -476,8 +476,8 @@ namespace TicTacToe
                 {
                     //Writing updates to a ListBox.
                     lstPlayer2.Items.Add("Panel 4 set with an Circle.");
-                    //Writes the text of playerQuery 0 to the lblName
-                    lblName.Text = playerQuery[0];
+                    //Writes the text of playerNames 0 to the lblName
+                    lblName.Text = playerNames[0];
                     //Setting the txtTurn box to red
                     txtTurn.BackColor = Color.Red;
                     //Create a graphics with the current panel
@@ -538,7 +538,7 @@ namespace TicTacToe
                 // At 0-0, meaning the first round or a Reset before any win, player 1 starts.
                 player1Turn = true;
                 player2Turn = false;
-                lblName.Text = playerQuery[0];
+                lblName.Text = playerNames[0];
                 txtTurn.BackColor = Color.Red;
             }
             else if (player1Wins > player2Wins)//will set player 2 to go first.
@@ -546,7 +546,7 @@ namespace TicTacToe
                 // The player behind on wins starts. After 1-0, for example, player 2 starts.
                 player1Turn = false;
                 player2Turn = true;
-                lblName.Text = playerQuery[1];
+                lblName.Text = playerNames[1];
                 txtTurn.BackColor = Color.Blue;
             }
             else if (player2Wins > player1Wins)//will set player1 to go first
@@ -556,7 +556,7 @@ namespace TicTacToe
                 // Records that player 1 started while behind. At a level tally, this sends the
                 // start to player 2.
                 playerChange = true;
-                lblName.Text = playerQuery[0];
+                lblName.Text = playerNames[0];
                 txtTurn.BackColor = Color.Red;
             }
             else if (playerChange == true)//will set player 2 to go first.
@@ -566,14 +566,14 @@ namespace TicTacToe
                 // player 1 starts. In both cases the loser of the last round starts.
                 player1Turn = false;
                 player2Turn = true;
-                lblName.Text = playerQuery[1];
+                lblName.Text = playerNames[1];
                 txtTurn.BackColor = Color.Blue;
             }
             else if (playerChange == false)
             {
                 player1Turn = true;
                 player2Turn = false;
-                lblName.Text = playerQuery[0];
+                lblName.Text = playerNames[0];
                 txtTurn.BackColor = Color.Red;
             }
             //Reseting all the X panels
@@ -642,8 +642,8 @@ namespace TicTacToe
                 {
                     //Writing updates to a ListBox.
                     lstPlayer1.Items.Add("Panel 5 was set with an X");
-                    //Writes the text of playerQuery 1 to the lblName
-                    lblName.Text = playerQuery[1];
+                    //Writes the text of playerNames 1 to the lblName
+                    lblName.Text = playerNames[1];
                     //Setting the txtTurn box to blue
                     txtTurn.BackColor = Color.Blue;
                     //Create a graphics with the current panel
@@ -693,8 +693,8 @@ namespace TicTacToe
                 {
                     //Writing updates to a ListBox.
                     lstPlayer2.Items.Add("Panel 5 set with an Circle.");
-                    //Writes the text of playerQuery 0 to the lblName
-                    lblName.Text = playerQuery[0];
+                    //Writes the text of playerNames 0 to the lblName
+                    lblName.Text = playerNames[0];
                     //Setting the txtTurn box to red
                     txtTurn.BackColor = Color.Red;
                     //Create a graphics with the current panel
@@ -754,8 +754,8 @@ namespace TicTacToe
                 {
                     //Writing updates to a ListBox.
                     lstPlayer1.Items.Add("Panel 6 was set with an X");
-                    //Writes the text of playerQuery 1 to the lblName
-                    lblName.Text = playerQuery[1];
+                    //Writes the text of playerNames 1 to the lblName
+                    lblName.Text = playerNames[1];
                     //Setting the txtTurn box to blue
                     txtTurn.BackColor = Color.Blue;
                     //Create a graphics with the current panel
@@ -801,8 +801,8 @@ namespace TicTacToe
                 {
                     //Writing updates to a ListBox.
                     lstPlayer2.Items.Add("Panel 6 set with an Circle.");
-                    //Writes the text of playerQuery 0 to the lblName
-                    lblName.Text = playerQuery[0];
+                    //Writes the text of playerNames 0 to the lblName
+                    lblName.Text = playerNames[0];
                     //Setting the txtTurn box to red
                     txtTurn.BackColor = Color.Red;
                     //Create a graphics with the current panel
@@ -858,8 +858,8 @@ namespace TicTacToe
                 {
                     //Writing updates to a ListBox.
                     lstPlayer1.Items.Add("Panel 7 was set with an X");
-                    //Writes the text of playerQuery 1 to the lblName
-                    lblName.Text = playerQuery[1];
+                    //Writes the text of playerNames 1 to the lblName
+                    lblName.Text = playerNames[1];
                     //Setting the txtTurn box to blue
                     txtTurn.BackColor = Color.Blue;
                     //Create a graphics with the current panel
@@ -901,8 +901,8 @@ namespace TicTacToe
                 {
                     //Writing updates to a ListBox.
                     lstPlayer2.Items.Add("Panel 7 set with an Circle.");
-                    //Writes the text of playerQuery 0 to the lblName
-                    lblName.Text = playerQuery[0];
+                    //Writes the text of playerNames 0 to the lblName
+                    lblName.Text = playerNames[0];
                     //Setting the txtTurn box to red
                     txtTurn.BackColor = Color.Red;
                     //Create a graphics with the current panel
@@ -954,8 +954,8 @@ namespace TicTacToe
                 {
                     //Writing updates to a ListBox.
                     lstPlayer1.Items.Add("Panel 8 was set with an X");
-                    //Writes the text of playerQuery 1 to the lblName
-                    lblName.Text = playerQuery[1];
+                    //Writes the text of playerNames 1 to the lblName
+                    lblName.Text = playerNames[1];
                     //Setting the txtTurn box to blue
                     txtTurn.BackColor = Color.Blue;
                     //Create a graphics with the current panel
@@ -997,8 +997,8 @@ namespace TicTacToe
                 {
                     //Writing updates to a ListBox.
                     lstPlayer2.Items.Add("Panel 8 set with an Circle.");
-                    //Writes the text of playerQuery 0 to the lblName
-                    lblName.Text = playerQuery[0];
+                    //Writes the text of playerNames 0 to the lblName
+                    lblName.Text = playerNames[0];
                     //Setting the txtTurn box to red
                     txtTurn.BackColor = Color.Red;
                     //Create a graphics with the current panel
@@ -1050,8 +1050,8 @@ namespace TicTacToe
                 {
                     //Writing updates to a ListBox.
                     lstPlayer1.Items.Add("Panel 9 was set with an X");
-                    //Writes the text of playerQuery 1 to the lblName
-                    lblName.Text = playerQuery[1];
+                    //Writes the text of playerNames 1 to the lblName
+                    lblName.Text = playerNames[1];
                     //Setting the txtTurn box to blue
                     txtTurn.BackColor = Color.Blue;
                     //Create a graphics with the current panel
@@ -1098,8 +1098,8 @@ namespace TicTacToe
                 {
                     //Writing updates to a ListBox.
                     lstPlayer2.Items.Add("Panel 9 set with an Circle.");
-                    //Writes the text of playerQuery 0 to the lblName
-                    lblName.Text = playerQuery[0];
+                    //Writes the text of playerNames 0 to the lblName
+                    lblName.Text = playerNames[0];
                     //Setting the txtTurn box to red
                     txtTurn.BackColor = Color.Red;
                     //Create a graphics with the current panel
@@ -1345,16 +1345,16 @@ namespace TicTacToe
                     MessageBox.Show("Player 2 WINS!, press button and the screen will reset automatically.");
                 }
             }
-            // Checked after every move. playerQuery[0] is player 1, so the congratulated name
+            // Checked after every move. playerNames[0] is player 1, so the congratulated name
             // matches the tally that reached 2.
             if (player1Wins == 2)
             {
-                MessageBox.Show("Congrates to " + playerQuery[0] + " For winning!");
+                MessageBox.Show("Congrates to " + playerNames[0] + " For winning!");
                 this.Close();
             }
             else if (player2Wins == 2)
             {
-                MessageBox.Show("Congrates to " + playerQuery[1] + " For winning!");
+                MessageBox.Show("Congrates to " + playerNames[1] + " For winning!");
                 this.Close();
             }
         }
